@@ -20,6 +20,8 @@ namespace Peldevio.Legitimate.Data
                 foreach (var templateDocument in documentChecklistTemplates)
                 {
                     var appReqType = appReqTypeList.ApplicationRequestTypeDocuments.Where(a => a.DocumentTypes.Description == templateDocument.ChecklistTitle).FirstOrDefault();
+                    if (appReqType != null && !newTemplate.Contains(templateDocument))
+                        newTemplate.Add(templateDocument);
                 }             
             }
 
@@ -39,6 +41,8 @@ namespace Peldevio.Legitimate.Data
                 {
                     //check if the application requirement exist in the selected result list
                     var appReqType = appReqTypeList.ApplicationRequestTypeDocuments.Where(a => a.DocumentTypes.Description == checklistResult.ChecklistTemplateQuestion.ChecklistTemplate.ChecklistTitle).FirstOrDefault();
+                    if (appReqType != null && !newResultList.Contains(checklistResult))
+                        newResultList.Add(checklistResult);
 
                 }
             }
