@@ -806,3 +806,29 @@ CREATE TABLE AssociationMember (
   MemberID integer NOT NULL,
   PRIMARY KEY (AssociationID, MemberID)
 );
+
+-- Stand-ins for the workflow engine's tables and the receipt print log, which lie outside this
+-- model; they hold only the columns that the procedures' stand-in bodies read and write.
+CREATE TABLE WorkflowInstance (
+  WorkflowInstanceID integer PRIMARY KEY,
+  WorkflowInstanceStatusID smallint,
+  Step real NOT NULL DEFAULT 0
+);
+
+CREATE TABLE WorkflowInstanceTask (
+  WorkflowInstanceTaskID integer PRIMARY KEY,
+  WorkflowInstanceID integer NOT NULL,
+  Task nvarchar,
+  Step real NOT NULL DEFAULT 0,
+  AssignedToID integer,
+  CompletedByID integer,
+  CompletedDate datetime,
+  Comments nvarchar
+);
+
+CREATE TABLE ReceiptPrintLog (
+  ReceiptPrintLogID integer PRIMARY KEY,
+  ReceiptDetailID integer NOT NULL,
+  UserID integer,
+  PrintedDate datetime NOT NULL
+);
