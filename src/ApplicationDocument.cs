@@ -15,6 +15,7 @@ namespace Peldevio.Legitimate.Data.Models
         public Nullable<long> DocumentID { get; set; }
 
         public virtual DocumentTypes DocumentType { get; set; }
+        [System.Web.Script.Serialization.ScriptIgnore()]
         public virtual ApplicationRequestDetail ApplicationRequestDetail { get; set; }
     }
 }

@@ -24,6 +24,7 @@ namespace Peldevio.Legitimate.Data.Models
         public Nullable<int> TotalMembersCleaned { get; set; }
         public Nullable<int> TotalLicencesCleaned { get; set; }
 
+        [System.Web.Script.Serialization.ScriptIgnore()]
         public virtual Associations Association { get; set; }
     }
 }

@@ -30,8 +30,8 @@ namespace Peldevio.Legitimate.Data.Models {
         [System.Web.Script.Serialization.ScriptIgnore]
         public virtual ICollection<Route> OriginRoutes { get; set; }
         /// <summary>
-        /// Left serialisable, so a place's JSON can include its type; PlaceType.Places is not
-        /// ignored, so this path can recurse back to the place.
+        /// Left serialisable, so a place's JSON can include its type; PlaceType.Places is ignored,
+        /// so this path does not recurse back to the place.
         /// </summary>
         public virtual PlaceType PlaceType { get; set; }
         [System.Web.Script.Serialization.ScriptIgnore]

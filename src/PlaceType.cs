@@ -18,9 +18,10 @@ namespace Peldevio.Legitimate.Data.Models {
         public Nullable<long> LtpsID { get; set; }
     
         /// <summary>
-        /// Not marked ScriptIgnore, so serialising a type with places loaded walks into each place
-        /// and back again.
+        /// Skipped by JavaScriptSerializer, so serialising a place with its type does not walk back
+        /// into the type's places.
         /// </summary>
+        [System.Web.Script.Serialization.ScriptIgnore]
         public virtual ICollection<Place> Places { get; set; }
     }
 }

@@ -22,8 +22,9 @@ namespace Peldevio.Legitimate.Data.Models
         public bool IsCancelled { get; set; }
 
         /// <summary>
-        /// Not excluded from JSON, so serialising a type pulls in all its routes.
+        /// Excluded from JSON, so serialising a route with its type does not loop back to the route.
         /// </summary>
+        [ScriptIgnore]
         public virtual ICollection<Route> Routes { get; set; }
     }
 }

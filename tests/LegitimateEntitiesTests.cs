@@ -2,6 +2,7 @@ using System.Collections;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Linq;
+using System.Web.Script.Serialization;
 using Peldevio.Legitimate.Data.Models;
 using Xunit;
 
@@ -87,6 +88,40 @@ namespace Peldevio.Legitimate.Data.Tests
 
                 db.Vw_Places.Add(new Vw_Places { PlaceID = placeID + 1 });
                 Assert.Throws<DbUpdateException>(() => db.SaveChanges());
+            }
+        }
+
+        [Fact]
+        public void SerialisesLoadedEntitiesWithoutLoopingBackThroughTheirNavigation()
+        {
+            using (LegitimateEntities db = new LegitimateEntities())
+            {
+                ApplicationRequestDetail application = new ApplicationRequestDetail { Description = "Transfer" };
+                application.ApplicationDocuments.Add(new ApplicationDocument { DocumentTypeID = 1000 });
+                db.ApplicationRequestDetails.Add(application);
+                db.Associations.Add(new Associations
+                {
+                    AssociationName = "Taxi association",
+                    AssociationCleanupSummary = new AssociationCleanupSummary { TotalMembersVerified = 4 },
+                });
+                db.Routes.Add(new Route
+                {
+                    RouteName = "Town to station",
+                    RouteType = new RouteType { RouteTypeID = 1, Description = "Commuter" },
+                    Origin = new Place { Description = "Station", PlaceType = new PlaceType { PlaceTypeID = 1, Description = "Rank" } },
+                });
+                db.SaveChanges();
+            }
+            JavaScriptSerializer serializer = new JavaScriptSerializer();
+            using (LegitimateEntities db = new LegitimateEntities())
+            {
+                // Entity Framework's proxies override the navigation properties without their
+                // ScriptIgnore, so a caller that serialises entities loads them without proxies.
+                db.Configuration.ProxyCreationEnabled = false;
+                Assert.Contains("\"DocumentTypeID\":1000", serializer.Serialize(db.ApplicationRequestDetails.Include(a => a.ApplicationDocuments).Single()));
+                Assert.Contains("\"TotalMembersVerified\":4", serializer.Serialize(db.Associations.Include(a => a.AssociationCleanupSummary).Single()));
+                Assert.Contains("\"Description\":\"Rank\"", serializer.Serialize(db.Places.Include(p => p.PlaceType).Single()));
+                Assert.Contains("\"Description\":\"Commuter\"", serializer.Serialize(db.Routes.Include(r => r.RouteType).Single()));
             }
         }
     }
