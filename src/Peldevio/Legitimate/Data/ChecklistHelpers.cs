@@ -66,13 +66,13 @@ namespace Peldevio.Legitimate.Data
             // they only add the IDs in their branches below.
             if ((applicationRequestTypeID >= 1 && applicationRequestTypeID <= 13) || applicationRequestTypeID == 27)
             {
-                appRequestTypeIdList.Add((Int16)applicationRequestTypeID);
+                appRequestTypeIdList.Add(applicationRequestTypeID);
             }
 
             // A renewal adds 8 on top of whatever the type itself needs.
             if(isRenewal == true)
             {
-                appRequestTypeIdList.Add((Int16)8);
+                appRequestTypeIdList.Add(8);
             }
 
             
@@ -80,7 +80,7 @@ namespace Peldevio.Legitimate.Data
             // 5, although Distinct below would also remove the copy.
             if (isLtpsConversion == true && applicationRequestTypeID!= 5)
             {                
-                appRequestTypeIdList.Add((Int16)5);
+                appRequestTypeIdList.Add(5);
             }
 
             // Each combined ID adds a fixed set. Some sets repeat 8, which the renewal flag may
@@ -88,77 +88,77 @@ namespace Peldevio.Legitimate.Data
             // after Distinct.
             if (applicationRequestTypeID == 14)
             {
-                appRequestTypeIdList.Add((Int16)8);
-                appRequestTypeIdList.Add((Int16)3);
+                appRequestTypeIdList.Add(8);
+                appRequestTypeIdList.Add(3);
             }
 
             else if(applicationRequestTypeID == 15)
             {
                 
-                appRequestTypeIdList.Add((Int16)8);
-                appRequestTypeIdList.Add((Int16)3);
-                appRequestTypeIdList.Add((Int16)4);
+                appRequestTypeIdList.Add(8);
+                appRequestTypeIdList.Add(3);
+                appRequestTypeIdList.Add(4);
             }
             else if (applicationRequestTypeID == 16)
             {
-                appRequestTypeIdList.Add((Int16)8);
-                appRequestTypeIdList.Add((Int16)7);
+                appRequestTypeIdList.Add(8);
+                appRequestTypeIdList.Add(7);
             }
             else if(applicationRequestTypeID == 17)
             {
-                appRequestTypeIdList.Add((Int16)8);
-                appRequestTypeIdList.Add((Int16)7);
-                appRequestTypeIdList.Add((Int16)4);
+                appRequestTypeIdList.Add(8);
+                appRequestTypeIdList.Add(7);
+                appRequestTypeIdList.Add(4);
             }
             else if (applicationRequestTypeID == 18)
             {
-                appRequestTypeIdList.Add((Int16)8);
-                appRequestTypeIdList.Add((Int16)7);
-                appRequestTypeIdList.Add((Int16)4);
-                appRequestTypeIdList.Add((Int16)3);
+                appRequestTypeIdList.Add(8);
+                appRequestTypeIdList.Add(7);
+                appRequestTypeIdList.Add(4);
+                appRequestTypeIdList.Add(3);
             }
             else if (applicationRequestTypeID == 19)
             {
-                appRequestTypeIdList.Add((Int16)10);
-                appRequestTypeIdList.Add((Int16)3);
+                appRequestTypeIdList.Add(10);
+                appRequestTypeIdList.Add(3);
             }
             else if (applicationRequestTypeID == 20)
             {
-                appRequestTypeIdList.Add((Int16)10);
-                appRequestTypeIdList.Add((Int16)4);
+                appRequestTypeIdList.Add(10);
+                appRequestTypeIdList.Add(4);
             }
             else if (applicationRequestTypeID == 21)
             {
-                appRequestTypeIdList.Add((Int16)10);
-                appRequestTypeIdList.Add((Int16)3);
-                appRequestTypeIdList.Add((Int16)4);
+                appRequestTypeIdList.Add(10);
+                appRequestTypeIdList.Add(3);
+                appRequestTypeIdList.Add(4);
             }
             else if (applicationRequestTypeID == 22)
             {
-                appRequestTypeIdList.Add((Int16)3);
-                appRequestTypeIdList.Add((Int16)4);
+                appRequestTypeIdList.Add(3);
+                appRequestTypeIdList.Add(4);
             }
             else if(applicationRequestTypeID == 23)
             {
-                appRequestTypeIdList.Add((Int16)8);
-                appRequestTypeIdList.Add((Int16)6);
+                appRequestTypeIdList.Add(8);
+                appRequestTypeIdList.Add(6);
             }
             else if(applicationRequestTypeID == 24)
             {
-                appRequestTypeIdList.Add((Int16)8);
-                appRequestTypeIdList.Add((Int16)6);
-                appRequestTypeIdList.Add((Int16)3);
+                appRequestTypeIdList.Add(8);
+                appRequestTypeIdList.Add(6);
+                appRequestTypeIdList.Add(3);
             }
             else if(applicationRequestTypeID == 25)
             {
-                appRequestTypeIdList.Add((Int16)7);
-                appRequestTypeIdList.Add((Int16)1);
+                appRequestTypeIdList.Add(7);
+                appRequestTypeIdList.Add(1);
             }
             else if(applicationRequestTypeID == 26)
             {
-                appRequestTypeIdList.Add((Int16)8);
-                appRequestTypeIdList.Add((Int16)7);
-                appRequestTypeIdList.Add((Int16)3);
+                appRequestTypeIdList.Add(8);
+                appRequestTypeIdList.Add(7);
+                appRequestTypeIdList.Add(3);
             }
 
             // Distinct keeps the first occurrence of each ID in the order added, so each type is
