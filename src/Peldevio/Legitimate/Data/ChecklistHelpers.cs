@@ -13,7 +13,6 @@ namespace Peldevio.Legitimate.Data
             bool isRenewal, bool isLtpsConversion, long workflowID)
         {
             List<ChecklistTemplate> newTemplate = new List<ChecklistTemplate>();
-            LegitimateDatabase ledb = new LegitimateDatabase();
             List<ApplicationRequestType> applicationRequestTypeList = GetRequiredApplicationTypes(applicationRequestTypeID, isRenewal, isLtpsConversion, workflowID);
             foreach (ApplicationRequestType appReqTypeList in applicationRequestTypeList)
             {
@@ -32,7 +31,6 @@ namespace Peldevio.Legitimate.Data
             bool isRenewal, bool isLtpsConversion, long workflowID)
         {
             List<ChecklistResult> newResultList = new List<ChecklistResult>();
-            LegitimateDatabase ledb = new LegitimateDatabase();
             List<ApplicationRequestType> applicationRequestTypeList = GetRequiredApplicationTypes(applicationRequestTypeID, isRenewal, isLtpsConversion, workflowID);
 
             foreach (ApplicationRequestType appReqTypeList in applicationRequestTypeList)
