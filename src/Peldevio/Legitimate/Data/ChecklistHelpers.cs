@@ -14,12 +14,12 @@ namespace Peldevio.Legitimate.Data
         {
             List<ChecklistTemplate> newTemplate = new List<ChecklistTemplate>();
             List<ApplicationRequestType> applicationRequestTypeList = GetRequiredApplicationTypes(applicationRequestTypeID, isRenewal, isLtpsConversion, workflowID);
-            foreach (ApplicationRequestType appReqTypeList in applicationRequestTypeList)
+            foreach (ApplicationRequestType appReqType in applicationRequestTypeList)
             {
                 foreach (var templateDocument in documentChecklistTemplates)
                 {
-                    var appReqType = appReqTypeList.ApplicationRequestTypeDocuments.Where(a => a.DocumentTypes.Description == templateDocument.ChecklistTitle).FirstOrDefault();
-                    if (appReqType != null && !newTemplate.Contains(templateDocument))
+                    var appReqTypeDocument = appReqType.ApplicationRequestTypeDocuments.Where(a => a.DocumentTypes.Description == templateDocument.ChecklistTitle).FirstOrDefault();
+                    if (appReqTypeDocument != null && !newTemplate.Contains(templateDocument))
                         newTemplate.Add(templateDocument);
                 }             
             }
@@ -33,13 +33,13 @@ namespace Peldevio.Legitimate.Data
             List<ChecklistResult> newResultList = new List<ChecklistResult>();
             List<ApplicationRequestType> applicationRequestTypeList = GetRequiredApplicationTypes(applicationRequestTypeID, isRenewal, isLtpsConversion, workflowID);
 
-            foreach (ApplicationRequestType appReqTypeList in applicationRequestTypeList)
+            foreach (ApplicationRequestType appReqType in applicationRequestTypeList)
             {
                 foreach (var checklistResult in checklistResultList)
                 {
                     //check if the application requirement exist in the selected result list
-                    var appReqType = appReqTypeList.ApplicationRequestTypeDocuments.Where(a => a.DocumentTypes.Description == checklistResult.ChecklistTemplateQuestion.ChecklistTemplate.ChecklistTitle).FirstOrDefault();
-                    if (appReqType != null && !newResultList.Contains(checklistResult))
+                    var appReqTypeDocument = appReqType.ApplicationRequestTypeDocuments.Where(a => a.DocumentTypes.Description == checklistResult.ChecklistTemplateQuestion.ChecklistTemplate.ChecklistTitle).FirstOrDefault();
+                    if (appReqTypeDocument != null && !newResultList.Contains(checklistResult))
                         newResultList.Add(checklistResult);
 
                 }
