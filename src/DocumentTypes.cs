@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 namespace Peldevio.Legitimate.Data.Models
 {
     using System.Collections.Generic;

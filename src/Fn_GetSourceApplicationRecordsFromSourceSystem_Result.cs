@@ -1,4 +1,3 @@
-using System;
 namespace Peldevio.Legitimate.Data.Models
 {
     using System;

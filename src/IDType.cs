@@ -1,5 +1,3 @@
-using System;
-using System.Collections.Generic;
 namespace Peldevio.Legitimate.Data.Models
 {
     using System;
